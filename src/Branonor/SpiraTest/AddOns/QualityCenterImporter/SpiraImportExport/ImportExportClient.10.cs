@@ -50,12 +50,12 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         private void OnConnection_AuthenticateCompleted(object state) {
             // With no subscriber the outcome is dropped, including any exception captured from
             // EndConnection_Authenticate.
-            if ((this.Connection_AuthenticateCompleted != null)) {
+            if ((this.bd != null)) {
                 // The state is the InvokeAsyncCompletedEventArgs that ClientBase builds after the
                 // end delegate returns or throws. A failure therefore arrives here as e.Error, not
                 // as a thrown exception.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Connection_AuthenticateCompleted(this, new Connection_AuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bd(this, new Connection_AuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         
         private void OnConnection_Authenticate2Completed(object state) {
             // When nothing is subscribed, the result and any error of the call are discarded.
-            if ((this.Connection_Authenticate2Completed != null)) {
+            if ((this.be != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Connection_Authenticate2Completed(this, new Connection_Authenticate2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.be(this, new Connection_Authenticate2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -189,10 +189,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnConnection_ConnectToProjectCompleted(object state) {
-            if ((this.Connection_ConnectToProjectCompleted != null)) {
+            if ((this.bf != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // The result is passed to the event args as e.Results, and any failure as e.Error.
-                this.Connection_ConnectToProjectCompleted(this, new Connection_ConnectToProjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bf(this, new Connection_ConnectToProjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -250,11 +250,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnConnection_DisconnectCompleted(object state) {
-            if ((this.Connection_DisconnectCompleted != null)) {
+            if ((this.bg != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // With no return value, only the error, cancellation flag and user state are
                 // passed on, in plain AsyncCompletedEventArgs.
-                this.Connection_DisconnectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -307,11 +307,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnSystem_GetProductNameCompleted(object state) {
-            if ((this.System_GetProductNameCompleted != null)) {
+            if ((this.bh != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Raised with this client as sender, together with the user state given at the
                 // start of the call.
-                this.System_GetProductNameCompleted(this, new System_GetProductNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bh(this, new System_GetProductNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -365,10 +365,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnSystem_GetServerDateTimeCompleted(object state) {
-            if ((this.System_GetServerDateTimeCompleted != null)) {
+            if ((this.bi != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // When e.Error is set, the results array carries no usable DateTime.
-                this.System_GetServerDateTimeCompleted(this, new System_GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bi(this, new System_GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnSystem_GetWebServerUrlCompleted(object state) {
-            if ((this.System_GetWebServerUrlCompleted != null)) {
+            if ((this.bj != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.System_GetWebServerUrlCompleted(this, new System_GetWebServerUrlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bj(this, new System_GetWebServerUrlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -481,10 +481,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_RetrieveByFolderCompleted(object state) {
-            if ((this.TestCase_RetrieveByFolderCompleted != null)) {
+            if ((this.bk != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Handlers receive the array through the event args, and a failure as e.Error.
-                this.TestCase_RetrieveByFolderCompleted(this, new TestCase_RetrieveByFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bk(this, new TestCase_RetrieveByFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -543,10 +543,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_UpdateCompleted(object state) {
-            if ((this.TestCase_UpdateCompleted != null)) {
+            if ((this.bl != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Only the error, cancellation flag and user state are passed on.
-                this.TestCase_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -603,10 +603,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_DeleteCompleted(object state) {
-            if ((this.TestCase_DeleteCompleted != null)) {
+            if ((this.bm != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Handlers learn of a failed delete only through e.Error.
-                this.TestCase_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bm(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -666,10 +666,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_MoveCompleted(object state) {
-            if ((this.TestCase_MoveCompleted != null)) {
+            if ((this.bn != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Only the error, cancellation flag and user state are passed on.
-                this.TestCase_MoveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bn(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

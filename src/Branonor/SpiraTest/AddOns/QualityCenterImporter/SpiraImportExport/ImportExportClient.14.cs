@@ -312,9 +312,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestSet_RetrieveForOwnerCompleted(object state) {
-            if ((this.TestSet_RetrieveForOwnerCompleted != null)) {
+            if ((this.cu != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_RetrieveForOwnerCompleted(this, new TestSet_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cu(this, new TestSet_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestSet_UpdateCompleted(object state) {
-            if ((this.TestSet_UpdateCompleted != null)) {
+            if ((this.cv != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.cv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -419,11 +419,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestSet_DeleteCompleted(object state) {
-            if ((this.TestSet_DeleteCompleted != null)) {
+            if ((this.cw != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Without a subscriber to TestSet_DeleteCompleted, a failed delete started through
                 // TestSet_DeleteAsync goes unnoticed.
-                this.TestSet_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.cw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestSet_MoveCompleted(object state) {
-            if ((this.TestSet_MoveCompleted != null)) {
+            if ((this.cx != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_MoveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.cx(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -532,11 +532,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestSet_RetrieveCommentsCompleted(object state) {
-            if ((this.TestSet_RetrieveCommentsCompleted != null)) {
+            if ((this.cy != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Results holds the RemoteComment array from OnEndTestSet_RetrieveComments as its
                 // only element.
-                this.TestSet_RetrieveCommentsCompleted(this, new TestSet_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cy(this, new TestSet_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -590,9 +590,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestSet_CreateCommentCompleted(object state) {
-            if ((this.TestSet_CreateCommentCompleted != null)) {
+            if ((this.cz != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_CreateCommentCompleted(this, new TestSet_CreateCommentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cz(this, new TestSet_CreateCommentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

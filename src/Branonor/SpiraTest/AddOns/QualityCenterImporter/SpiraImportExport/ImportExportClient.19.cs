@@ -8,12 +8,12 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
             // With no subscriber the completion is dropped silently, including any error from the
             // service, so callers of the Async method must subscribe before calling it if they
             // need to know about failures.
-            if ((this.Document_AddFileVersionCompleted != null)) {
+            if ((this.en != null)) {
                 // The state posted by InvokeAsync is always an InvokeAsyncCompletedEventArgs; it
                 // carries the end handler's result array, or the exception thrown by the end call
                 // in Error instead of a result.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_AddFileVersionCompleted(this, new Document_AddFileVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.en(this, new Document_AddFileVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -99,9 +99,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         /// call.
         /// </summary>
         private void OnDocument_AddUrlVersionCompleted(object state) {
-            if ((this.Document_AddUrlVersionCompleted != null)) {
+            if ((this.eo != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_AddUrlVersionCompleted(this, new Document_AddUrlVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eo(this, new Document_AddUrlVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -162,11 +162,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_DeleteFromArtifactCompleted(object state) {
-            if ((this.Document_DeleteFromArtifactCompleted != null)) {
+            if ((this.ep != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // No result-carrying args type is used for a void operation; subscribers only see
                 // Error, Cancelled and UserState.
-                this.Document_DeleteFromArtifactCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ep(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -223,9 +223,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_DeleteCompleted(object state) {
-            if ((this.Document_DeleteCompleted != null)) {
+            if ((this.eq != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.eq(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -282,9 +282,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveCompleted(object state) {
-            if ((this.Document_RetrieveCompleted != null)) {
+            if ((this.er != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_RetrieveCompleted(this, new Document_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.er(this, new Document_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -344,9 +344,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveForFolderCompleted(object state) {
-            if ((this.Document_RetrieveForFolderCompleted != null)) {
+            if ((this.es != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_RetrieveForFolderCompleted(this, new Document_RetrieveForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.es(this, new Document_RetrieveForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -406,9 +406,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveForArtifactCompleted(object state) {
-            if ((this.Document_RetrieveForArtifactCompleted != null)) {
+            if ((this.et != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_RetrieveForArtifactCompleted(this, new Document_RetrieveForArtifactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.et(this, new Document_RetrieveForArtifactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -468,9 +468,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_AddToArtifactIdCompleted(object state) {
-            if ((this.Document_AddToArtifactIdCompleted != null)) {
+            if ((this.eu != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_AddToArtifactIdCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.eu(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -526,9 +526,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveByIdCompleted(object state) {
-            if ((this.Document_RetrieveByIdCompleted != null)) {
+            if ((this.ev != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_RetrieveByIdCompleted(this, new Document_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ev(this, new Document_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -583,9 +583,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveTypesCompleted(object state) {
-            if ((this.Document_RetrieveTypesCompleted != null)) {
+            if ((this.ew != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Document_RetrieveTypesCompleted(this, new Document_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ew(this, new Document_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

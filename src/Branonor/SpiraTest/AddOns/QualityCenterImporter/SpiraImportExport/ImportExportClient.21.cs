@@ -39,12 +39,12 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// without notice.
         /// </summary>
         private void OnIncident_AddCommentsCompleted(object state) {
-            if ((this.Incident_AddCommentsCompleted != null)) {
+            if ((this.fh != null)) {
                 // The state passed in is always the InvokeAsyncCompletedEventArgs built by
                 // InvokeAsync. If End threw, Error carries that exception instead of it
                 // propagating, so handlers must check Error before reading the result.
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_AddCommentsCompleted(this, new Incident_AddCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fh(this, new Incident_AddCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// this class. A missing handler discards the result and any error.
         /// </summary>
         private void OnIncident_AddSeverityCompleted(object state) {
-            if ((this.Incident_AddSeverityCompleted != null)) {
+            if ((this.fi != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_AddSeverityCompleted(this, new Incident_AddSeverityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fi(this, new Incident_AddSeverityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// nobody has subscribed.
         /// </summary>
         private void OnIncident_AddStatusCompleted(object state) {
-            if ((this.Incident_AddStatusCompleted != null)) {
+            if ((this.fj != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_AddStatusCompleted(this, new Incident_AddStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fj(this, new Incident_AddStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// Runs on the context that started the call, not on the thread where the reply arrived.
         /// </summary>
         private void OnIncident_AddTypeCompleted(object state) {
-            if ((this.Incident_AddTypeCompleted != null)) {
+            if ((this.fk != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_AddTypeCompleted(this, new Incident_AddTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fk(this, new Incident_AddTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// result to its request.
         /// </summary>
         private void OnIncident_CreateCompleted(object state) {
-            if ((this.Incident_CreateCompleted != null)) {
+            if ((this.fl != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_CreateCompleted(this, new Incident_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fl(this, new Incident_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// An empty page and a failed call both reach the handler. Only Error tells them apart.
         /// </summary>
         private void OnIncident_RetrieveCompleted(object state) {
-            if ((this.Incident_RetrieveCompleted != null)) {
+            if ((this.fm != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveCompleted(this, new Incident_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fm(this, new Incident_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// Error carries any fault raised for this id.
         /// </summary>
         private void OnIncident_RetrieveByIdCompleted(object state) {
-            if ((this.Incident_RetrieveByIdCompleted != null)) {
+            if ((this.fn != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveByIdCompleted(this, new Incident_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fn(this, new Incident_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnIncident_RetrieveByTestCaseCompleted(object state) {
-            if ((this.Incident_RetrieveByTestCaseCompleted != null)) {
+            if ((this.fo != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveByTestCaseCompleted(this, new Incident_RetrieveByTestCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fo(this, new Incident_RetrieveByTestCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnIncident_RetrieveByTestRunStepCompleted(object state) {
-            if ((this.Incident_RetrieveByTestRunStepCompleted != null)) {
+            if ((this.fp != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveByTestRunStepCompleted(this, new Incident_RetrieveByTestRunStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fp(this, new Incident_RetrieveByTestRunStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -641,9 +641,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnIncident_RetrieveByTestStepCompleted(object state) {
-            if ((this.Incident_RetrieveByTestStepCompleted != null)) {
+            if ((this.fq != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveByTestStepCompleted(this, new Incident_RetrieveByTestStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fq(this, new Incident_RetrieveByTestStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,7 +2,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
         private void OnIncident_RetrieveForOwnerCompleted(object state) {
-            if ((this.Incident_RetrieveForOwnerCompleted != null)) {
+            if ((this.fr != null)) {
                 // InvokeAsync always hands this callback an InvokeAsyncCompletedEventArgs, so the
                 // cast holds for every call started through Incident_RetrieveForOwnerAsync.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
@@ -11,7 +11,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                 // that thread and may touch controls. Any exception from the End call arrives in
                 // e.Error and is not thrown, so handlers must check it. With no subscriber, both
                 // result and error are dropped.
-                this.Incident_RetrieveForOwnerCompleted(this, new Incident_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fr(this, new Incident_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// arrive in e.Error rather than being thrown.
         /// </summary>
         private void OnIncident_RetrieveNewCompleted(object state) {
-            if ((this.Incident_RetrieveNewCompleted != null)) {
+            if ((this.fs != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveNewCompleted(this, new Incident_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fs(this, new Incident_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrievePrioritiesCompleted(object state) {
-            if ((this.Incident_RetrievePrioritiesCompleted != null)) {
+            if ((this.ft != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrievePrioritiesCompleted(this, new Incident_RetrievePrioritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ft(this, new Incident_RetrievePrioritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveCommentsCompleted(object state) {
-            if ((this.Incident_RetrieveCommentsCompleted != null)) {
+            if ((this.fu != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveCommentsCompleted(this, new Incident_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fu(this, new Incident_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveSeveritiesCompleted(object state) {
-            if ((this.Incident_RetrieveSeveritiesCompleted != null)) {
+            if ((this.fv != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveSeveritiesCompleted(this, new Incident_RetrieveSeveritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fv(this, new Incident_RetrieveSeveritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveStatusesCompleted(object state) {
-            if ((this.Incident_RetrieveStatusesCompleted != null)) {
+            if ((this.fw != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveStatusesCompleted(this, new Incident_RetrieveStatusesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fw(this, new Incident_RetrieveStatusesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveTypesCompleted(object state) {
-            if ((this.Incident_RetrieveTypesCompleted != null)) {
+            if ((this.fx != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveTypesCompleted(this, new Incident_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fx(this, new Incident_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -449,9 +449,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveWorkflowFieldsCompleted(object state) {
-            if ((this.Incident_RetrieveWorkflowFieldsCompleted != null)) {
+            if ((this.fy != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveWorkflowFieldsCompleted(this, new Incident_RetrieveWorkflowFieldsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fy(this, new Incident_RetrieveWorkflowFieldsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// context, and errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveWorkflowTransitionsCompleted(object state) {
-            if ((this.Incident_RetrieveWorkflowTransitionsCompleted != null)) {
+            if ((this.fz != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveWorkflowTransitionsCompleted(this, new Incident_RetrieveWorkflowTransitionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fz(this, new Incident_RetrieveWorkflowTransitionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// context, and errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveWorkflowCustomPropertiesCompleted(object state) {
-            if ((this.Incident_RetrieveWorkflowCustomPropertiesCompleted != null)) {
+            if ((this.ga != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveWorkflowCustomPropertiesCompleted(this, new Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ga(this, new Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

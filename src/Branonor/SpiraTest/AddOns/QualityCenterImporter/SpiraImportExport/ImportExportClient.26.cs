@@ -2,8 +2,6 @@
 
 namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
         public void Requirement_RetrieveForOwnerAsync() {

@@ -715,6 +715,152 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
             }
         }
 
+        public void TestCase_RetrieveByReleaseIdAsync(int releaseId, RemoteFilter[] remoteFilters, int startingRow, int numberOfRows)
+        {
+            TestCase_RetrieveByReleaseIdAsync(releaseId, remoteFilters, startingRow, numberOfRows, null);
+        }
 
+        public void TestCase_RetrieveByReleaseIdAsync(int releaseId, RemoteFilter[] remoteFilters, int startingRow, int numberOfRows, object userState)
+        {
+            if (onBeginTestCase_RetrieveByReleaseIdDelegate == null)
+            {
+                onBeginTestCase_RetrieveByReleaseIdDelegate = new BeginOperationDelegate(OnBeginTestCase_RetrieveByReleaseId);
+            }
+            if (onEndTestCase_RetrieveByReleaseIdDelegate == null)
+            {
+                onEndTestCase_RetrieveByReleaseIdDelegate = new EndOperationDelegate(OnEndTestCase_RetrieveByReleaseId);
+            }
+            if (onTestCase_RetrieveByReleaseIdCompletedDelegate == null)
+            {
+                onTestCase_RetrieveByReleaseIdCompletedDelegate = new SendOrPostCallback(OnTestCase_RetrieveByReleaseIdCompleted);
+            }
+            InvokeAsync(onBeginTestCase_RetrieveByReleaseIdDelegate, new object[] {
+                    releaseId,
+                    remoteFilters,
+                    startingRow,
+                    numberOfRows}, onEndTestCase_RetrieveByReleaseIdDelegate, onTestCase_RetrieveByReleaseIdCompletedDelegate, userState);
+        }
+
+        public RemoteTestCase[] TestCase_RetrieveByTestSetId(int testSetId)
+        {
+            return Channel.TestCase_RetrieveByTestSetId(testSetId);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public IAsyncResult BeginTestCase_RetrieveByTestSetId(int testSetId, AsyncCallback callback, object asyncState)
+        {
+            return Channel.BeginTestCase_RetrieveByTestSetId(testSetId, callback, asyncState);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public RemoteTestCase[] EndTestCase_RetrieveByTestSetId(IAsyncResult result)
+        {
+            return Channel.EndTestCase_RetrieveByTestSetId(result);
+        }
+
+        private IAsyncResult OnBeginTestCase_RetrieveByTestSetId(object[] inValues, AsyncCallback callback, object asyncState)
+        {
+            int testSetId = ((int)(inValues[0]));
+            return BeginTestCase_RetrieveByTestSetId(testSetId, callback, asyncState);
+        }
+
+        private object[] OnEndTestCase_RetrieveByTestSetId(IAsyncResult result)
+        {
+            RemoteTestCase[] retVal = EndTestCase_RetrieveByTestSetId(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void OnTestCase_RetrieveByTestSetIdCompleted(object state)
+        {
+            if (TestCase_RetrieveByTestSetIdCompleted != null)
+            {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                TestCase_RetrieveByTestSetIdCompleted(this, new TestCase_RetrieveByTestSetIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        public void TestCase_RetrieveByTestSetIdAsync(int testSetId)
+        {
+            TestCase_RetrieveByTestSetIdAsync(testSetId, null);
+        }
+
+        public void TestCase_RetrieveByTestSetIdAsync(int testSetId, object userState)
+        {
+            if (onBeginTestCase_RetrieveByTestSetIdDelegate == null)
+            {
+                onBeginTestCase_RetrieveByTestSetIdDelegate = new BeginOperationDelegate(OnBeginTestCase_RetrieveByTestSetId);
+            }
+            if (onEndTestCase_RetrieveByTestSetIdDelegate == null)
+            {
+                onEndTestCase_RetrieveByTestSetIdDelegate = new EndOperationDelegate(OnEndTestCase_RetrieveByTestSetId);
+            }
+            if (onTestCase_RetrieveByTestSetIdCompletedDelegate == null)
+            {
+                onTestCase_RetrieveByTestSetIdCompletedDelegate = new SendOrPostCallback(OnTestCase_RetrieveByTestSetIdCompleted);
+            }
+            InvokeAsync(onBeginTestCase_RetrieveByTestSetIdDelegate, new object[] {
+                    testSetId}, onEndTestCase_RetrieveByTestSetIdDelegate, onTestCase_RetrieveByTestSetIdCompletedDelegate, userState);
+        }
+
+        public RemoteTestCase[] TestCase_RetrieveForOwner()
+        {
+            return Channel.TestCase_RetrieveForOwner();
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public IAsyncResult BeginTestCase_RetrieveForOwner(AsyncCallback callback, object asyncState)
+        {
+            return Channel.BeginTestCase_RetrieveForOwner(callback, asyncState);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public RemoteTestCase[] EndTestCase_RetrieveForOwner(IAsyncResult result)
+        {
+            return Channel.EndTestCase_RetrieveForOwner(result);
+        }
+
+        private IAsyncResult OnBeginTestCase_RetrieveForOwner(object[] inValues, AsyncCallback callback, object asyncState)
+        {
+            return BeginTestCase_RetrieveForOwner(callback, asyncState);
+        }
+
+        private object[] OnEndTestCase_RetrieveForOwner(IAsyncResult result)
+        {
+            RemoteTestCase[] retVal = EndTestCase_RetrieveForOwner(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void OnTestCase_RetrieveForOwnerCompleted(object state)
+        {
+            if (TestCase_RetrieveForOwnerCompleted != null)
+            {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                TestCase_RetrieveForOwnerCompleted(this, new TestCase_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        public void TestCase_RetrieveForOwnerAsync()
+        {
+            TestCase_RetrieveForOwnerAsync(null);
+        }
+
+        public void TestCase_RetrieveForOwnerAsync(object userState)
+        {
+            if (onBeginTestCase_RetrieveForOwnerDelegate == null)
+            {
+                onBeginTestCase_RetrieveForOwnerDelegate = new BeginOperationDelegate(OnBeginTestCase_RetrieveForOwner);
+            }
+            if (onEndTestCase_RetrieveForOwnerDelegate == null)
+            {
+                onEndTestCase_RetrieveForOwnerDelegate = new EndOperationDelegate(OnEndTestCase_RetrieveForOwner);
+            }
+            if (onTestCase_RetrieveForOwnerCompletedDelegate == null)
+            {
+                onTestCase_RetrieveForOwnerCompletedDelegate = new SendOrPostCallback(OnTestCase_RetrieveForOwnerCompleted);
+            }
+            InvokeAsync(onBeginTestCase_RetrieveForOwnerDelegate, null, onEndTestCase_RetrieveForOwnerDelegate, onTestCase_RetrieveForOwnerCompletedDelegate, userState);
+        }
     }
 }
