@@ -3,28 +3,6 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
     
     
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
-        private System.EventHandler<Connection_AuthenticateCompletedEventArgs> bd;
-        private System.EventHandler<Connection_Authenticate2CompletedEventArgs> be;
-        private System.EventHandler<Connection_ConnectToProjectCompletedEventArgs> bf;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bg;
-        private System.EventHandler<System_GetProductNameCompletedEventArgs> bh;
-        private System.EventHandler<System_GetServerDateTimeCompletedEventArgs> bi;
-        private System.EventHandler<System_GetWebServerUrlCompletedEventArgs> bj;
-        private System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> bk;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bl;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bm;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bn;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bo;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bp;
-        private System.EventHandler<TestCase_AddStepCompletedEventArgs> bq;
-        private System.EventHandler<TestCase_AddLinkCompletedEventArgs> br;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bs;
-        private System.EventHandler<TestCase_RetrieveCommentsCompletedEventArgs> bt;
-        private System.EventHandler<TestCase_CountForFolderCompletedEventArgs> bu;
-        private System.EventHandler<TestCase_CreateCommentCompletedEventArgs> bv;
-        private System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs> bw;
-        private System.EventHandler<TestRun_CountCompletedEventArgs> bx;
-
         /// <summary>
         /// Raised once the asynchronous authenticate call has finished. A handler added after the
         /// call completes does not see that completion, so subscribe before starting the call.

@@ -1,28 +1,6 @@
 namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
 
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
-        private System.EventHandler<TestSet_RetrieveForOwnerCompletedEventArgs> cu;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cv;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cw;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cx;
-        private System.EventHandler<TestSet_RetrieveCommentsCompletedEventArgs> cy;
-        private System.EventHandler<TestSet_CreateCommentCompletedEventArgs> cz;
-        private System.EventHandler<User_CreateCompletedEventArgs> da;
-        private System.EventHandler<User_RetrieveByIdCompletedEventArgs> db;
-        private System.EventHandler<User_RetrieveByUserNameCompletedEventArgs> dc;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dd;
-        private System.EventHandler<AutomationHost_RetrieveCompletedEventArgs> de;
-        private System.EventHandler<AutomationHost_RetrieveByIdCompletedEventArgs> df;
-        private System.EventHandler<AutomationHost_RetrieveByTokenCompletedEventArgs> dg;
-        private System.EventHandler<AutomationHost_CreateCompletedEventArgs> dh;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> di;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dj;
-        private System.EventHandler<AutomationEngine_RetrieveByTokenCompletedEventArgs> dk;
-        private System.EventHandler<AutomationEngine_RetrieveCompletedEventArgs> dl;
-        private System.EventHandler<AutomationEngine_CreateCompletedEventArgs> dm;
-        private System.EventHandler<AutomationEngine_RetrieveByIdCompletedEventArgs> dn;
-        private System.EventHandler<Build_RetrieveByReleaseIdCompletedEventArgs> dp;
-
         
         /// <summary>
         /// Handlers for TestSet_RetrieveForOwnerCompleted are held in this.cu. Both accessors

@@ -1,26 +1,5 @@
 namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.IImportExport>, Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.IImportExport {
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs> dq;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs> dr;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> ds;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs> dt;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs> du;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs> dv;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dw;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dx;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs> dy;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs> dz;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ea;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eb;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ec;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ed;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs> ee;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> ef;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> eg;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> eh;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs> ei;
-        private System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs> ej;
-
         /// <summary>
         /// Subscribing and unsubscribing take no lock. Each accessor retries a compare-and-swap
         /// until it replaces exactly the delegate it read, so a handler added or removed on another

@@ -3,29 +3,6 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
     
     
     public partial class ImportExportClient : System.ServiceModel.ClientBase<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.IImportExport>, Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.IImportExport {
-        private System.EventHandler<Document_OpenFileCompletedEventArgs> ek;
-        private System.EventHandler<Document_AddFileCompletedEventArgs> el;
-        private System.EventHandler<Document_AddUrlCompletedEventArgs> em;
-        private System.EventHandler<Document_AddFileVersionCompletedEventArgs> en;
-        private System.EventHandler<Document_AddUrlVersionCompletedEventArgs> eo;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ep;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eq;
-        private System.EventHandler<Document_RetrieveCompletedEventArgs> er;
-        private System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> es;
-        private System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> et;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eu;
-        private System.EventHandler<Document_RetrieveByIdCompletedEventArgs> ev;
-        private System.EventHandler<Document_RetrieveTypesCompletedEventArgs> ew;
-        private System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> ex;
-        private System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> ey;
-        private System.EventHandler<Document_AddFolderCompletedEventArgs> ez;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fa;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fb;
-        private System.EventHandler<Association_CreateCompletedEventArgs> fc;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fd;
-        private System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> fe;
-        private System.EventHandler<Incident_AddPriorityCompletedEventArgs> ff;
-
         
         /// <summary>
         /// All the events in this class use the same lock-free accessor pattern, so these notes

@@ -1,27 +1,5 @@
 namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
     public partial class ImportExportClient : global::System.ServiceModel.ClientBase<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.IImportExport>, Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.IImportExport {
-        private global::System.EventHandler<Incident_CountCompletedEventArgs> fg;
-        private global::System.EventHandler<Incident_AddCommentsCompletedEventArgs> fh;
-        private global::System.EventHandler<Incident_AddSeverityCompletedEventArgs> fi;
-        private global::System.EventHandler<Incident_AddStatusCompletedEventArgs> fj;
-        private global::System.EventHandler<Incident_AddTypeCompletedEventArgs> fk;
-        private global::System.EventHandler<Incident_CreateCompletedEventArgs> fl;
-        private global::System.EventHandler<Incident_RetrieveCompletedEventArgs> fm;
-        private global::System.EventHandler<Incident_RetrieveByIdCompletedEventArgs> fn;
-        private global::System.EventHandler<Incident_RetrieveByTestCaseCompletedEventArgs> fo;
-        private global::System.EventHandler<Incident_RetrieveByTestRunStepCompletedEventArgs> fp;
-        private global::System.EventHandler<Incident_RetrieveByTestStepCompletedEventArgs> fq;
-        private global::System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs> fr;
-        private global::System.EventHandler<Incident_RetrieveNewCompletedEventArgs> fs;
-        private global::System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs> ft;
-        private global::System.EventHandler<Incident_RetrieveCommentsCompletedEventArgs> fu;
-        private global::System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs> fv;
-        private global::System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs> fw;
-        private global::System.EventHandler<Incident_RetrieveTypesCompletedEventArgs> fx;
-        private global::System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs> fy;
-        private global::System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs> fz;
-        private global::System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs> ga;
-
         
         /// <remarks/>
         public event global::System.EventHandler<Incident_CountCompletedEventArgs> Incident_CountCompleted {
