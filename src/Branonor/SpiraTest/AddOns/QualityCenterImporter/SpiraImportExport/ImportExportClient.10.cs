@@ -50,12 +50,12 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         private void OnConnection_AuthenticateCompleted(object state) {
             // With no subscriber the outcome is dropped, including any exception captured from
             // EndConnection_Authenticate.
-            if ((this.bd != null)) {
+            if ((this.connection_AuthenticateCompleted != null)) {
                 // The state is the InvokeAsyncCompletedEventArgs that ClientBase builds after the
                 // end delegate returns or throws. A failure therefore arrives here as e.Error, not
                 // as a thrown exception.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.bd(this, new Connection_AuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connection_AuthenticateCompleted(this, new Connection_AuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         
         private void OnConnection_Authenticate2Completed(object state) {
             // When nothing is subscribed, the result and any error of the call are discarded.
-            if ((this.be != null)) {
+            if ((this.connection_Authenticate2Completed != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.be(this, new Connection_Authenticate2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connection_Authenticate2Completed(this, new Connection_Authenticate2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -189,10 +189,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnConnection_ConnectToProjectCompleted(object state) {
-            if ((this.bf != null)) {
+            if ((this.connection_ConnectToProjectCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // The result is passed to the event args as e.Results, and any failure as e.Error.
-                this.bf(this, new Connection_ConnectToProjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connection_ConnectToProjectCompleted(this, new Connection_ConnectToProjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -250,11 +250,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnConnection_DisconnectCompleted(object state) {
-            if ((this.bg != null)) {
+            if ((this.connection_DisconnectCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // With no return value, only the error, cancellation flag and user state are
                 // passed on, in plain AsyncCompletedEventArgs.
-                this.bg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.connection_DisconnectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -307,11 +307,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnSystem_GetProductNameCompleted(object state) {
-            if ((this.bh != null)) {
+            if ((this.system_GetProductNameCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Raised with this client as sender, together with the user state given at the
                 // start of the call.
-                this.bh(this, new System_GetProductNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.system_GetProductNameCompleted(this, new System_GetProductNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -365,10 +365,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnSystem_GetServerDateTimeCompleted(object state) {
-            if ((this.bi != null)) {
+            if ((this.system_GetServerDateTimeCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // When e.Error is set, the results array carries no usable DateTime.
-                this.bi(this, new System_GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.system_GetServerDateTimeCompleted(this, new System_GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnSystem_GetWebServerUrlCompleted(object state) {
-            if ((this.bj != null)) {
+            if ((this.system_GetWebServerUrlCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.bj(this, new System_GetWebServerUrlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.system_GetWebServerUrlCompleted(this, new System_GetWebServerUrlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -481,10 +481,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_RetrieveByFolderCompleted(object state) {
-            if ((this.bk != null)) {
+            if ((this.testCase_RetrieveByFolderCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Handlers receive the array through the event args, and a failure as e.Error.
-                this.bk(this, new TestCase_RetrieveByFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testCase_RetrieveByFolderCompleted(this, new TestCase_RetrieveByFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -543,10 +543,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_UpdateCompleted(object state) {
-            if ((this.bl != null)) {
+            if ((this.testCase_UpdateCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Only the error, cancellation flag and user state are passed on.
-                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.testCase_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -603,10 +603,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_DeleteCompleted(object state) {
-            if ((this.bm != null)) {
+            if ((this.testCase_DeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Handlers learn of a failed delete only through e.Error.
-                this.bm(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.testCase_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -666,10 +666,10 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_MoveCompleted(object state) {
-            if ((this.bn != null)) {
+            if ((this.testCase_MoveCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Only the error, cancellation flag and user state are passed on.
-                this.bn(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.testCase_MoveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

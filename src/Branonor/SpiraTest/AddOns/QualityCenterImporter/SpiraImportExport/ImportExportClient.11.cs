@@ -75,12 +75,12 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         private void OnTestCase_MoveStepCompleted(object state) {
             // With no subscriber the completion is dropped, including any error from the call. A
             // failed asynchronous step move then goes unseen.
-            if ((this.bo != null)) {
+            if ((this.testCase_MoveStepCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs that ClientBase posts.
                 // Error, Cancelled and UserState are copied across, and Results is dropped because
                 // this operation has none.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bo(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.testCase_MoveStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -148,9 +148,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_DeleteStepCompleted(object state) {
-            if ((this.bp != null)) {
+            if ((this.testCase_DeleteStepCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bp(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.testCase_DeleteStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -210,11 +210,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_AddStepCompleted(object state) {
-            if ((this.bq != null)) {
+            if ((this.testCase_AddStepCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // A service failure arrives in e.Error rather than as a thrown exception. Handlers
                 // should check Error before reading the returned step.
-                this.bq(this, new TestCase_AddStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testCase_AddStepCompleted(this, new TestCase_AddStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_AddLinkCompleted(object state) {
-            if ((this.br != null)) {
+            if ((this.testCase_AddLinkCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.br(this, new TestCase_AddLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testCase_AddLinkCompleted(this, new TestCase_AddLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_AddUpdateAutomationScriptCompleted(object state) {
-            if ((this.bs != null)) {
+            if ((this.testCase_AddUpdateAutomationScriptCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.testCase_AddUpdateAutomationScriptCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -411,11 +411,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_RetrieveCommentsCompleted(object state) {
-            if ((this.bt != null)) {
+            if ((this.testCase_RetrieveCommentsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Handlers should check Error before reading the comment array. When the call
                 // failed, the args carry no usable result.
-                this.bt(this, new TestCase_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testCase_RetrieveCommentsCompleted(this, new TestCase_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -470,11 +470,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_CountForFolderCompleted(object state) {
-            if ((this.bu != null)) {
+            if ((this.testCase_CountForFolderCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // The count reaches handlers only through these args. On failure, e.Error is set
                 // instead.
-                this.bu(this, new TestCase_CountForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testCase_CountForFolderCompleted(this, new TestCase_CountForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -530,9 +530,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestCase_CreateCommentCompleted(object state) {
-            if ((this.bv != null)) {
+            if ((this.testCase_CreateCommentCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bv(this, new TestCase_CreateCommentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testCase_CreateCommentCompleted(this, new TestCase_CreateCommentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -589,11 +589,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnTestRun_CreateFromTestCasesCompleted(object state) {
-            if ((this.bw != null)) {
+            if ((this.testRun_CreateFromTestCasesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // The created runs reach handlers only through these args. A failure is reported
                 // in e.Error, not thrown.
-                this.bw(this, new TestRun_CreateFromTestCasesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_CreateFromTestCasesCompleted(this, new TestRun_CreateFromTestCasesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

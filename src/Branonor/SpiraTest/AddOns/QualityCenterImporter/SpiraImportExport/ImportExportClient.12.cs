@@ -56,13 +56,13 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         private void OnTestRun_CountCompleted(object state) {
             // With no subscriber the call still runs, but its result and any error in e.Error are
             // dropped and never reach the caller.
-            if ((this.bx != null)) {
+            if ((this.testRun_CountCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase, so
                 // this cast cannot meet any other type.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled travel unchanged with the results. A handler should check
                 // Error before it reads the result.
-                this.bx(this, new TestRun_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_CountCompleted(this, new TestRun_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -20,14 +20,14 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         private void OnDataMapping_RetrieveArtifactMappingsCompleted(object state) {
             // With no subscriber the result, any error and the user state are dropped without
             // notice. Subscribe before calling the Async method, or the outcome is lost.
-            if ((this.ee != null)) {
+            if ((this.dataMapping_RetrieveArtifactMappingsCompleted != null)) {
                 // The state object is always the InvokeAsyncCompletedEventArgs that ClientBase
                 // builds, so this cast cannot fail on this path.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are passed on unchanged. A failure in the End call reaches
                 // the subscriber through this event instead of being thrown to the code that
                 // started the call.
-                this.ee(this, new DataMapping_RetrieveArtifactMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveArtifactMappingsCompleted(this, new DataMapping_RetrieveArtifactMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// completion, including any error, is discarded.
         /// </summary>
         private void OnDataMapping_RetrieveCustomPropertyMappingCompleted(object state) {
-            if ((this.ef != null)) {
+            if ((this.dataMapping_RetrieveCustomPropertyMappingCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.ef(this, new DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveCustomPropertyMappingCompleted(this, new DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// nobody subscribed.
         /// </summary>
         private void OnDataMapping_RetrieveCustomPropertyValueMappingsCompleted(object state) {
-            if ((this.eg != null)) {
+            if ((this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.eg(this, new DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted(this, new DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// field value mappings are ignored.
         /// </summary>
         private void OnDataMapping_RetrieveFieldValueMappingsCompleted(object state) {
-            if ((this.eh != null)) {
+            if ((this.dataMapping_RetrieveFieldValueMappingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.eh(this, new DataMapping_RetrieveFieldValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveFieldValueMappingsCompleted(this, new DataMapping_RetrieveFieldValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// means no mapping has been set up, and more than one means one must be chosen.
         /// </summary>
         private void OnDataMapping_RetrieveProjectMappingsCompleted(object state) {
-            if ((this.ei != null)) {
+            if ((this.dataMapping_RetrieveProjectMappingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.ei(this, new DataMapping_RetrieveProjectMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveProjectMappingsCompleted(this, new DataMapping_RetrieveProjectMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// handler must cope with an empty array.
         /// </summary>
         private void OnDataMapping_RetrieveUserMappingsCompleted(object state) {
-            if ((this.ej != null)) {
+            if ((this.dataMapping_RetrieveUserMappingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.ej(this, new DataMapping_RetrieveUserMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveUserMappingsCompleted(this, new DataMapping_RetrieveUserMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -536,9 +536,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// data, so the whole file is held in memory.
         /// </summary>
         private void OnDocument_OpenFileCompleted(object state) {
-            if ((this.ek != null)) {
+            if ((this.document_OpenFileCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.ek(this, new Document_OpenFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_OpenFileCompleted(this, new Document_OpenFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -625,9 +625,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// need it to attach later versions.
         /// </summary>
         private void OnDocument_AddFileCompleted(object state) {
-            if ((this.el != null)) {
+            if ((this.document_AddFileCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.el(this, new Document_AddFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_AddFileCompleted(this, new Document_AddFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -709,9 +709,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// unavailable to the caller.
         /// </summary>
         private void OnDocument_AddUrlCompleted(object state) {
-            if ((this.em != null)) {
+            if ((this.document_AddUrlCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.em(this, new Document_AddUrlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_AddUrlCompleted(this, new Document_AddUrlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -8,12 +8,12 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
             // With no subscriber the completion is dropped silently, including any error from the
             // service, so callers of the Async method must subscribe before calling it if they
             // need to know about failures.
-            if ((this.en != null)) {
+            if ((this.document_AddFileVersionCompleted != null)) {
                 // The state posted by InvokeAsync is always an InvokeAsyncCompletedEventArgs; it
                 // carries the end handler's result array, or the exception thrown by the end call
                 // in Error instead of a result.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.en(this, new Document_AddFileVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_AddFileVersionCompleted(this, new Document_AddFileVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -99,9 +99,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         /// call.
         /// </summary>
         private void OnDocument_AddUrlVersionCompleted(object state) {
-            if ((this.eo != null)) {
+            if ((this.document_AddUrlVersionCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.eo(this, new Document_AddUrlVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_AddUrlVersionCompleted(this, new Document_AddUrlVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -162,11 +162,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_DeleteFromArtifactCompleted(object state) {
-            if ((this.ep != null)) {
+            if ((this.document_DeleteFromArtifactCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // No result-carrying args type is used for a void operation; subscribers only see
                 // Error, Cancelled and UserState.
-                this.ep(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.document_DeleteFromArtifactCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -223,9 +223,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_DeleteCompleted(object state) {
-            if ((this.eq != null)) {
+            if ((this.document_DeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.eq(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.document_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -282,9 +282,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveCompleted(object state) {
-            if ((this.er != null)) {
+            if ((this.document_RetrieveCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.er(this, new Document_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_RetrieveCompleted(this, new Document_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -344,9 +344,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveForFolderCompleted(object state) {
-            if ((this.es != null)) {
+            if ((this.document_RetrieveForFolderCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.es(this, new Document_RetrieveForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_RetrieveForFolderCompleted(this, new Document_RetrieveForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -406,9 +406,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveForArtifactCompleted(object state) {
-            if ((this.et != null)) {
+            if ((this.document_RetrieveForArtifactCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.et(this, new Document_RetrieveForArtifactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_RetrieveForArtifactCompleted(this, new Document_RetrieveForArtifactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -468,9 +468,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_AddToArtifactIdCompleted(object state) {
-            if ((this.eu != null)) {
+            if ((this.document_AddToArtifactIdCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.eu(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.document_AddToArtifactIdCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -526,9 +526,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveByIdCompleted(object state) {
-            if ((this.ev != null)) {
+            if ((this.document_RetrieveByIdCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.ev(this, new Document_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_RetrieveByIdCompleted(this, new Document_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -583,9 +583,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport
         }
         
         private void OnDocument_RetrieveTypesCompleted(object state) {
-            if ((this.ew != null)) {
+            if ((this.document_RetrieveTypesCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.ew(this, new Document_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_RetrieveTypesCompleted(this, new Document_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

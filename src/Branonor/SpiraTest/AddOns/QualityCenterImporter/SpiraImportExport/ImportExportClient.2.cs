@@ -8,18 +8,18 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// call completes does not see that completion, so subscribe before starting the call.
         /// </summary>
         public event System.EventHandler<Connection_AuthenticateCompletedEventArgs> Connection_AuthenticateCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { connection_AuthenticateCompleted += value; }
+            remove { connection_AuthenticateCompleted -= value; }
         }
 
         public event System.EventHandler<Connection_Authenticate2CompletedEventArgs> Connection_Authenticate2Completed {
-            add { be += value; }
-            remove { be -= value; }
+            add { connection_Authenticate2Completed += value; }
+            remove { connection_Authenticate2Completed -= value; }
         }
 
         public event System.EventHandler<Connection_ConnectToProjectCompletedEventArgs> Connection_ConnectToProjectCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { connection_ConnectToProjectCompleted += value; }
+            remove { connection_ConnectToProjectCompleted -= value; }
         }
 
         /// <summary>
@@ -27,28 +27,28 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// non-null when the call failed, and Cancelled is true when it was cancelled.
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Connection_DisconnectCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { connection_DisconnectCompleted += value; }
+            remove { connection_DisconnectCompleted -= value; }
         }
 
         public event System.EventHandler<System_GetProductNameCompletedEventArgs> System_GetProductNameCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { system_GetProductNameCompleted += value; }
+            remove { system_GetProductNameCompleted -= value; }
         }
 
         public event System.EventHandler<System_GetServerDateTimeCompletedEventArgs> System_GetServerDateTimeCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { system_GetServerDateTimeCompleted += value; }
+            remove { system_GetServerDateTimeCompleted -= value; }
         }
 
         public event System.EventHandler<System_GetWebServerUrlCompletedEventArgs> System_GetWebServerUrlCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { system_GetWebServerUrlCompleted += value; }
+            remove { system_GetWebServerUrlCompleted -= value; }
         }
 
         public event System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> TestCase_RetrieveByFolderCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { testCase_RetrieveByFolderCompleted += value; }
+            remove { testCase_RetrieveByFolderCompleted -= value; }
         }
 
         /// <summary>
@@ -56,68 +56,68 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// the call failed or was cancelled.
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_UpdateCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { testCase_UpdateCompleted += value; }
+            remove { testCase_UpdateCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_DeleteCompleted {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { testCase_DeleteCompleted += value; }
+            remove { testCase_DeleteCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_MoveCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { testCase_MoveCompleted += value; }
+            remove { testCase_MoveCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_MoveStepCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { testCase_MoveStepCompleted += value; }
+            remove { testCase_MoveStepCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_DeleteStepCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { testCase_DeleteStepCompleted += value; }
+            remove { testCase_DeleteStepCompleted -= value; }
         }
 
         public event System.EventHandler<TestCase_AddStepCompletedEventArgs> TestCase_AddStepCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { testCase_AddStepCompleted += value; }
+            remove { testCase_AddStepCompleted -= value; }
         }
 
         public event System.EventHandler<TestCase_AddLinkCompletedEventArgs> TestCase_AddLinkCompleted {
-            add { br += value; }
-            remove { br -= value; }
+            add { testCase_AddLinkCompleted += value; }
+            remove { testCase_AddLinkCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_AddUpdateAutomationScriptCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { testCase_AddUpdateAutomationScriptCompleted += value; }
+            remove { testCase_AddUpdateAutomationScriptCompleted -= value; }
         }
 
         public event System.EventHandler<TestCase_RetrieveCommentsCompletedEventArgs> TestCase_RetrieveCommentsCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { testCase_RetrieveCommentsCompleted += value; }
+            remove { testCase_RetrieveCommentsCompleted -= value; }
         }
 
         public event System.EventHandler<TestCase_CountForFolderCompletedEventArgs> TestCase_CountForFolderCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { testCase_CountForFolderCompleted += value; }
+            remove { testCase_CountForFolderCompleted -= value; }
         }
 
         public event System.EventHandler<TestCase_CreateCommentCompletedEventArgs> TestCase_CreateCommentCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { testCase_CreateCommentCompleted += value; }
+            remove { testCase_CreateCommentCompleted -= value; }
         }
 
         public event System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs> TestRun_CreateFromTestCasesCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { testRun_CreateFromTestCasesCompleted += value; }
+            remove { testRun_CreateFromTestCasesCompleted -= value; }
         }
 
         public event System.EventHandler<TestRun_CountCompletedEventArgs> TestRun_CountCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { testRun_CountCompleted += value; }
+            remove { testRun_CountCompleted -= value; }
         }
 
         /// <summary>

@@ -39,12 +39,12 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// without notice.
         /// </summary>
         private void OnIncident_AddCommentsCompleted(object state) {
-            if ((this.fh != null)) {
+            if ((this.incident_AddCommentsCompleted != null)) {
                 // The state passed in is always the InvokeAsyncCompletedEventArgs built by
                 // InvokeAsync. If End threw, Error carries that exception instead of it
                 // propagating, so handlers must check Error before reading the result.
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fh(this, new Incident_AddCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_AddCommentsCompleted(this, new Incident_AddCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// this class. A missing handler discards the result and any error.
         /// </summary>
         private void OnIncident_AddSeverityCompleted(object state) {
-            if ((this.fi != null)) {
+            if ((this.incident_AddSeverityCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fi(this, new Incident_AddSeverityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_AddSeverityCompleted(this, new Incident_AddSeverityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// nobody has subscribed.
         /// </summary>
         private void OnIncident_AddStatusCompleted(object state) {
-            if ((this.fj != null)) {
+            if ((this.incident_AddStatusCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fj(this, new Incident_AddStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_AddStatusCompleted(this, new Incident_AddStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// Runs on the context that started the call, not on the thread where the reply arrived.
         /// </summary>
         private void OnIncident_AddTypeCompleted(object state) {
-            if ((this.fk != null)) {
+            if ((this.incident_AddTypeCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fk(this, new Incident_AddTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_AddTypeCompleted(this, new Incident_AddTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// result to its request.
         /// </summary>
         private void OnIncident_CreateCompleted(object state) {
-            if ((this.fl != null)) {
+            if ((this.incident_CreateCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fl(this, new Incident_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_CreateCompleted(this, new Incident_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// An empty page and a failed call both reach the handler. Only Error tells them apart.
         /// </summary>
         private void OnIncident_RetrieveCompleted(object state) {
-            if ((this.fm != null)) {
+            if ((this.incident_RetrieveCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fm(this, new Incident_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveCompleted(this, new Incident_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// Error carries any fault raised for this id.
         /// </summary>
         private void OnIncident_RetrieveByIdCompleted(object state) {
-            if ((this.fn != null)) {
+            if ((this.incident_RetrieveByIdCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fn(this, new Incident_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveByIdCompleted(this, new Incident_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnIncident_RetrieveByTestCaseCompleted(object state) {
-            if ((this.fo != null)) {
+            if ((this.incident_RetrieveByTestCaseCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fo(this, new Incident_RetrieveByTestCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveByTestCaseCompleted(this, new Incident_RetrieveByTestCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnIncident_RetrieveByTestRunStepCompleted(object state) {
-            if ((this.fp != null)) {
+            if ((this.incident_RetrieveByTestRunStepCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fp(this, new Incident_RetrieveByTestRunStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveByTestRunStepCompleted(this, new Incident_RetrieveByTestRunStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -641,9 +641,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private void OnIncident_RetrieveByTestStepCompleted(object state) {
-            if ((this.fq != null)) {
+            if ((this.incident_RetrieveByTestStepCompleted != null)) {
                 ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fq(this, new Incident_RetrieveByTestStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveByTestStepCompleted(this, new Incident_RetrieveByTestStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

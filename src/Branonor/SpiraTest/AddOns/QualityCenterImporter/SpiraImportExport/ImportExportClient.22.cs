@@ -2,7 +2,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
         private void OnIncident_RetrieveForOwnerCompleted(object state) {
-            if ((this.fr != null)) {
+            if ((this.incident_RetrieveForOwnerCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeAsyncCompletedEventArgs, so the
                 // cast holds for every call started through Incident_RetrieveForOwnerAsync.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
@@ -11,7 +11,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                 // that thread and may touch controls. Any exception from the End call arrives in
                 // e.Error and is not thrown, so handlers must check it. With no subscriber, both
                 // result and error are dropped.
-                this.fr(this, new Incident_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveForOwnerCompleted(this, new Incident_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// arrive in e.Error rather than being thrown.
         /// </summary>
         private void OnIncident_RetrieveNewCompleted(object state) {
-            if ((this.fs != null)) {
+            if ((this.incident_RetrieveNewCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fs(this, new Incident_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveNewCompleted(this, new Incident_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrievePrioritiesCompleted(object state) {
-            if ((this.ft != null)) {
+            if ((this.incident_RetrievePrioritiesCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.ft(this, new Incident_RetrievePrioritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrievePrioritiesCompleted(this, new Incident_RetrievePrioritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveCommentsCompleted(object state) {
-            if ((this.fu != null)) {
+            if ((this.incident_RetrieveCommentsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fu(this, new Incident_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveCommentsCompleted(this, new Incident_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveSeveritiesCompleted(object state) {
-            if ((this.fv != null)) {
+            if ((this.incident_RetrieveSeveritiesCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fv(this, new Incident_RetrieveSeveritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveSeveritiesCompleted(this, new Incident_RetrieveSeveritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveStatusesCompleted(object state) {
-            if ((this.fw != null)) {
+            if ((this.incident_RetrieveStatusesCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fw(this, new Incident_RetrieveStatusesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveStatusesCompleted(this, new Incident_RetrieveStatusesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveTypesCompleted(object state) {
-            if ((this.fx != null)) {
+            if ((this.incident_RetrieveTypesCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fx(this, new Incident_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveTypesCompleted(this, new Incident_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -449,9 +449,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveWorkflowFieldsCompleted(object state) {
-            if ((this.fy != null)) {
+            if ((this.incident_RetrieveWorkflowFieldsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fy(this, new Incident_RetrieveWorkflowFieldsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveWorkflowFieldsCompleted(this, new Incident_RetrieveWorkflowFieldsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// context, and errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveWorkflowTransitionsCompleted(object state) {
-            if ((this.fz != null)) {
+            if ((this.incident_RetrieveWorkflowTransitionsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.fz(this, new Incident_RetrieveWorkflowTransitionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveWorkflowTransitionsCompleted(this, new Incident_RetrieveWorkflowTransitionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// context, and errors come in e.Error.
         /// </summary>
         private void OnIncident_RetrieveWorkflowCustomPropertiesCompleted(object state) {
-            if ((this.ga != null)) {
+            if ((this.incident_RetrieveWorkflowCustomPropertiesCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.ga(this, new Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.incident_RetrieveWorkflowCustomPropertiesCompleted(this, new Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -10,7 +10,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                 // Take one snapshot of the current handler list. After that, the loop works only
                 // from what CompareExchange hands back and never reads the field again, so each
                 // attempt compares against the value it actually built from.
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs> inverted = this.dq;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs> inverted = this.build_RetrieveByIdCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs> comparand;
                 // Worked race: two threads both read null. The first stores handler A. The second
                 // thread's exchange fails because the field now holds A, so it loops and stores
@@ -25,7 +25,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                     // exchange throws away nothing shared. Combine(null, value) returns value.
                     // Adding a null value returns comparand itself, so the exchange succeeds and
                     // nothing changes.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dq, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.build_RetrieveByIdCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             // Removal runs the same retry loop so that it cannot undo an add made on another
@@ -33,7 +33,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
             remove {
                 // The snapshot may already be out of date when the loop starts; the first failed
                 // exchange supplies the newer value.
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs> inverted = this.dq;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs> inverted = this.build_RetrieveByIdCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
@@ -42,7 +42,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                     // handler that is not subscribed returns comparand unchanged. Removing the
                     // only remaining handler yields null, so the field is null once nothing is
                     // subscribed.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dq, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.build_RetrieveByIdCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_RetrieveByIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -56,26 +56,26 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
             add {
                 // Each pass rebuilds from the freshest value rather than patching the old one,
                 // because delegates cannot be changed in place.
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs> inverted = this.dr;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs> inverted = this.build_CreateCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // If another thread stored first, the exchange leaves the field alone and
                     // returns that thread's value, and the loop tries again. The loop ends only
                     // when this thread's store wins.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dr, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.build_CreateCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             // Removing a handler that was never added here is harmless: Remove returns the same
             // reference, so the exchange succeeds without a change.
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs> inverted = this.dr;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs> inverted = this.build_CreateCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // If this call removes the last handler, the field goes back to null. Any code
                     // that invokes the list must be ready for null.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dr, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.build_CreateCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.Build_CreateCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -87,23 +87,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> CustomProperty_RetrieveForArtifactTypeCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> inverted = this.ds;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> inverted = this.customProperty_RetrieveForArtifactTypeCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // The cast is needed because Combine returns the base Delegate type. Both
                     // operands have the same handler type here, so the cast always holds.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ds, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_RetrieveForArtifactTypeCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             // Removal keeps the rule that a store happens only over the exact reference that was
             // read.
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> inverted = this.ds;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> inverted = this.customProperty_RetrieveForArtifactTypeCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ds, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_RetrieveForArtifactTypeCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveForArtifactTypeCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -114,21 +114,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs> CustomProperty_AddCustomListCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs> inverted = this.dt;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs> inverted = this.customProperty_AddCustomListCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // Adding the same handler again appends a second entry rather than being
                     // ignored, so that handler is called twice per completion.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dt, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_AddCustomListCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs> inverted = this.dt;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs> inverted = this.customProperty_AddCustomListCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dt, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_AddCustomListCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -138,24 +138,24 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs> CustomProperty_AddCustomListValueCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs> inverted = this.du;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs> inverted = this.customProperty_AddCustomListValueCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // A loop pass can repeat any number of times while other threads keep changing
                     // the field. Each retry combines onto their latest list, so no subscription
                     // made between passes is dropped.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.du, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_AddCustomListValueCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs> inverted = this.du;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs> inverted = this.customProperty_AddCustomListValueCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // Remove matches on target and method, so a fresh delegate built from the same
                     // method and instance removes an earlier subscription.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.du, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_AddCustomListValueCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddCustomListValueCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -166,21 +166,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs> CustomProperty_AddDefinitionCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs> inverted = this.dv;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs> inverted = this.customProperty_AddDefinitionCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // The new delegate is created before the exchange. A losing attempt only
                     // produces garbage and has no visible effect on subscribers.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dv, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_AddDefinitionCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs> inverted = this.dv;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs> inverted = this.customProperty_AddDefinitionCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dv, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_AddDefinitionCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_AddDefinitionCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -192,23 +192,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CustomProperty_UpdateDefinitionCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dw;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.customProperty_UpdateDefinitionCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // Same Combine-and-exchange loop as the typed events. Only the handler type
                     // differs.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dw, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_UpdateDefinitionCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dw;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.customProperty_UpdateDefinitionCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // Removing the last handler leaves null in the field, as with every other
                     // event in this class.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dw, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_UpdateDefinitionCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -219,21 +219,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CustomProperty_DeleteDefinitionCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dx;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.customProperty_DeleteDefinitionCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // Each event has its own field, so a retry here is caused only by another
                     // thread touching this same event.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dx, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_DeleteDefinitionCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dx;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.customProperty_DeleteDefinitionCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dx, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_DeleteDefinitionCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -243,23 +243,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs> CustomProperty_RetrieveCustomListByIdCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs> inverted = this.dy;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs> inverted = this.customProperty_RetrieveCustomListByIdCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // Combine keeps handlers in subscription order, so they run in the order they
                     // were added.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dy, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_RetrieveCustomListByIdCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs> inverted = this.dy;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs> inverted = this.customProperty_RetrieveCustomListByIdCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // When a handler appears more than once, Remove drops the most recently added
                     // copy, and earlier copies keep their place in the order.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dy, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_RetrieveCustomListByIdCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListByIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -269,21 +269,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs> CustomProperty_RetrieveCustomListsCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs> inverted = this.dz;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs> inverted = this.customProperty_RetrieveCustomListsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // A null value leaves the list as it was, so subscribing null neither throws
                     // nor adds an entry.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dz, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_RetrieveCustomListsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs> inverted = this.dz;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs> inverted = this.customProperty_RetrieveCustomListsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dz, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_RetrieveCustomListsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.CustomProperty_RetrieveCustomListsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -294,21 +294,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CustomProperty_UpdateCustomListCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.ea;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.customProperty_UpdateCustomListCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // Same lock-free add. A concurrent remove on this event forces a retry instead
                     // of being overwritten.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ea, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_UpdateCustomListCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.ea;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.customProperty_UpdateCustomListCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ea, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.customProperty_UpdateCustomListCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -319,21 +319,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DataMapping_AddArtifactMappingsCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.eb;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dataMapping_AddArtifactMappingsCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // On a retry, the value returned by the failed exchange becomes the next
                     // comparand, so the loop never re-reads the field directly.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.eb, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_AddArtifactMappingsCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.eb;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dataMapping_AddArtifactMappingsCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.eb, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_AddArtifactMappingsCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -343,21 +343,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DataMapping_AddUserMappingsCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.ec;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dataMapping_AddUserMappingsCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // The exchange stores the combined list only if the field still holds the
                     // reference this pass started from.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ec, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_AddUserMappingsCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.ec;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dataMapping_AddUserMappingsCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ec, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_AddUserMappingsCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -367,21 +367,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DataMapping_RemoveArtifactMappingsCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.ed;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dataMapping_RemoveArtifactMappingsCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ed, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RemoveArtifactMappingsCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.ed;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inverted = this.dataMapping_RemoveArtifactMappingsCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // Unsubscribing here does not affect DataMapping_AddArtifactMappingsCompleted,
                     // even if the same method handles both events.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ed, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RemoveArtifactMappingsCompleted, (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -392,21 +392,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs> DataMapping_RetrieveArtifactMappingsCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs> inverted = this.ee;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveArtifactMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // As in every accessor here, the loop exits only once this thread's exchange
                     // has actually published its combined list.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ee, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveArtifactMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs> inverted = this.ee;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveArtifactMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ee, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveArtifactMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveArtifactMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -416,21 +416,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> DataMapping_RetrieveCustomPropertyMappingCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> inverted = this.ef;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> inverted = this.dataMapping_RetrieveCustomPropertyMappingCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // A handler subscribed during a concurrent remove on another thread is kept:
                     // whichever exchange loses simply redoes its work on top of the winner's list.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ef, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveCustomPropertyMappingCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> inverted = this.ef;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> inverted = this.dataMapping_RetrieveCustomPropertyMappingCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ef, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveCustomPropertyMappingCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -440,19 +440,19 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> DataMapping_RetrieveCustomPropertyValueMappingsCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> inverted = this.eg;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.eg, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> inverted = this.eg;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.eg, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -462,19 +462,19 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> DataMapping_RetrieveFieldValueMappingsCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> inverted = this.eh;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveFieldValueMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.eh, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveFieldValueMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> inverted = this.eh;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveFieldValueMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.eh, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveFieldValueMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveFieldValueMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -484,19 +484,19 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs> DataMapping_RetrieveProjectMappingsCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs> inverted = this.ei;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveProjectMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ei, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveProjectMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs> inverted = this.ei;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveProjectMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ei, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveProjectMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveProjectMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }
@@ -507,21 +507,21 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs> DataMapping_RetrieveUserMappingsCompleted {
             add {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs> inverted = this.ej;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveUserMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ej, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveUserMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
             remove {
-                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs> inverted = this.ej;
+                System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs> inverted = this.dataMapping_RetrieveUserMappingsCompleted;
                 System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs> comparand;
                 do {
                     comparand = inverted;
                     // As everywhere in this class, a handler that is not subscribed leaves the
                     // list unchanged, and the last removal sets the field to null.
-                    inverted = System.Threading.Interlocked.CompareExchange(ref this.ej, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
+                    inverted = System.Threading.Interlocked.CompareExchange(ref this.dataMapping_RetrieveUserMappingsCompleted, (System.EventHandler<Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport.DataMapping_RetrieveUserMappingsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)), comparand);
                 } while ((object)inverted != (object)comparand);
             }
         }

@@ -18,7 +18,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                 // The field is read once as the starting point. It is null while nothing is
                 // subscribed, and Combine with a null first argument returns the new handler on
                 // its own.
-                System.EventHandler<Document_OpenFileCompletedEventArgs> handler = this.ek;
+                System.EventHandler<Document_OpenFileCompletedEventArgs> handler = this.document_OpenFileCompleted;
                 System.EventHandler<Document_OpenFileCompletedEventArgs> handler2;
                 do {
                     // Each pass records which instance it based its work on. That instance is the
@@ -38,14 +38,14 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                     // CompareExchange does. The delegate equality operator compares invocation
                     // lists instead, so an equal but distinct list would end the loop even though
                     // the store had failed.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ek, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_OpenFileCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             // Removal follows the same retry rule as add, starting from the field that add writes.
             // Add and remove must name the same field, or removed handlers would stay in the list.
             remove {
-                System.EventHandler<Document_OpenFileCompletedEventArgs> handler = this.ek;
+                System.EventHandler<Document_OpenFileCompletedEventArgs> handler = this.document_OpenFileCompleted;
                 System.EventHandler<Document_OpenFileCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
@@ -58,7 +58,7 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                     // If a concurrent add or remove lands between the read and this store, the
                     // exchange fails. The removal is then recomputed from the newer list rather
                     // than overwriting it.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ek, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_OpenFileCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -70,22 +70,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_AddFileCompletedEventArgs> Document_AddFileCompleted {
             add {
-                System.EventHandler<Document_AddFileCompletedEventArgs> handler = this.el;
+                System.EventHandler<Document_AddFileCompletedEventArgs> handler = this.document_AddFileCompleted;
                 System.EventHandler<Document_AddFileCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddFileCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFileCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.el, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_AddFileCompletedEventArgs> handler = this.el;
+                System.EventHandler<Document_AddFileCompletedEventArgs> handler = this.document_AddFileCompleted;
                 System.EventHandler<Document_AddFileCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddFileCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFileCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.el, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -97,22 +97,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_AddUrlCompletedEventArgs> Document_AddUrlCompleted {
             add {
-                System.EventHandler<Document_AddUrlCompletedEventArgs> handler = this.em;
+                System.EventHandler<Document_AddUrlCompletedEventArgs> handler = this.document_AddUrlCompleted;
                 System.EventHandler<Document_AddUrlCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddUrlCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddUrlCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.em, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_AddUrlCompletedEventArgs> handler = this.em;
+                System.EventHandler<Document_AddUrlCompletedEventArgs> handler = this.document_AddUrlCompleted;
                 System.EventHandler<Document_AddUrlCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddUrlCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddUrlCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.em, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -124,22 +124,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_AddFileVersionCompletedEventArgs> Document_AddFileVersionCompleted {
             add {
-                System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler = this.en;
+                System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler = this.document_AddFileVersionCompleted;
                 System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFileVersionCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.en, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileVersionCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler = this.en;
+                System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler = this.document_AddFileVersionCompleted;
                 System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFileVersionCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.en, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileVersionCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -151,22 +151,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_AddUrlVersionCompletedEventArgs> Document_AddUrlVersionCompleted {
             add {
-                System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler = this.eo;
+                System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler = this.document_AddUrlVersionCompleted;
                 System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddUrlVersionCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.eo, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlVersionCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler = this.eo;
+                System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler = this.document_AddUrlVersionCompleted;
                 System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddUrlVersionCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.eo, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlVersionCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -178,22 +178,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_DeleteFromArtifactCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.ep;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteFromArtifactCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ep, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFromArtifactCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.ep;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteFromArtifactCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ep, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFromArtifactCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -206,22 +206,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_DeleteCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.eq;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.eq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.eq;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.eq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -233,22 +233,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_RetrieveCompletedEventArgs> Document_RetrieveCompleted {
             add {
-                System.EventHandler<Document_RetrieveCompletedEventArgs> handler = this.er;
+                System.EventHandler<Document_RetrieveCompletedEventArgs> handler = this.document_RetrieveCompleted;
                 System.EventHandler<Document_RetrieveCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.er, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_RetrieveCompletedEventArgs> handler = this.er;
+                System.EventHandler<Document_RetrieveCompletedEventArgs> handler = this.document_RetrieveCompleted;
                 System.EventHandler<Document_RetrieveCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.er, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -260,22 +260,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> Document_RetrieveForFolderCompleted {
             add {
-                System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler = this.es;
+                System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler = this.document_RetrieveForFolderCompleted;
                 System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveForFolderCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.es, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForFolderCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler = this.es;
+                System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler = this.document_RetrieveForFolderCompleted;
                 System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveForFolderCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.es, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForFolderCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -287,22 +287,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> Document_RetrieveForArtifactCompleted {
             add {
-                System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler = this.et;
+                System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler = this.document_RetrieveForArtifactCompleted;
                 System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.et, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForArtifactCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler = this.et;
+                System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler = this.document_RetrieveForArtifactCompleted;
                 System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.et, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForArtifactCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -314,22 +314,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_AddToArtifactIdCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.eu;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_AddToArtifactIdCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.eu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddToArtifactIdCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.eu;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_AddToArtifactIdCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.eu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddToArtifactIdCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -341,22 +341,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_RetrieveByIdCompletedEventArgs> Document_RetrieveByIdCompleted {
             add {
-                System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler = this.ev;
+                System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler = this.document_RetrieveByIdCompleted;
                 System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveByIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ev, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveByIdCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler = this.ev;
+                System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler = this.document_RetrieveByIdCompleted;
                 System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveByIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ev, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveByIdCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -368,22 +368,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_RetrieveTypesCompletedEventArgs> Document_RetrieveTypesCompleted {
             add {
-                System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler = this.ew;
+                System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler = this.document_RetrieveTypesCompleted;
                 System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveTypesCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ew, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveTypesCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler = this.ew;
+                System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler = this.document_RetrieveTypesCompleted;
                 System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveTypesCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ew, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveTypesCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -395,22 +395,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> Document_RetrieveFoldersCompleted {
             add {
-                System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler = this.ex;
+                System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler = this.document_RetrieveFoldersCompleted;
                 System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveFoldersCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ex, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFoldersCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler = this.ex;
+                System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler = this.document_RetrieveFoldersCompleted;
                 System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveFoldersCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ex, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFoldersCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -422,22 +422,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> Document_RetrieveFolderByIdCompleted {
             add {
-                System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler = this.ey;
+                System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler = this.document_RetrieveFolderByIdCompleted;
                 System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ey, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFolderByIdCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler = this.ey;
+                System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler = this.document_RetrieveFolderByIdCompleted;
                 System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ey, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFolderByIdCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -449,22 +449,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Document_AddFolderCompletedEventArgs> Document_AddFolderCompleted {
             add {
-                System.EventHandler<Document_AddFolderCompletedEventArgs> handler = this.ez;
+                System.EventHandler<Document_AddFolderCompletedEventArgs> handler = this.document_AddFolderCompleted;
                 System.EventHandler<Document_AddFolderCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddFolderCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFolderCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ez, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFolderCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Document_AddFolderCompletedEventArgs> handler = this.ez;
+                System.EventHandler<Document_AddFolderCompletedEventArgs> handler = this.document_AddFolderCompleted;
                 System.EventHandler<Document_AddFolderCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Document_AddFolderCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFolderCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ez, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFolderCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -476,22 +476,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_DeleteFolderCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.fa;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteFolderCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fa, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFolderCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.fa;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteFolderCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fa, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFolderCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -503,22 +503,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_UpdateFolderCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.fb;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_UpdateFolderCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fb, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_UpdateFolderCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.fb;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_UpdateFolderCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fb, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_UpdateFolderCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -530,22 +530,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Association_CreateCompletedEventArgs> Association_CreateCompleted {
             add {
-                System.EventHandler<Association_CreateCompletedEventArgs> handler = this.fc;
+                System.EventHandler<Association_CreateCompletedEventArgs> handler = this.association_CreateCompleted;
                 System.EventHandler<Association_CreateCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Association_CreateCompletedEventArgs> handler3 = ((System.EventHandler<Association_CreateCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_CreateCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Association_CreateCompletedEventArgs> handler = this.fc;
+                System.EventHandler<Association_CreateCompletedEventArgs> handler = this.association_CreateCompleted;
                 System.EventHandler<Association_CreateCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Association_CreateCompletedEventArgs> handler3 = ((System.EventHandler<Association_CreateCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_CreateCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -557,22 +557,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Association_UpdateCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.fd;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.association_UpdateCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_UpdateCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.fd;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.association_UpdateCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_UpdateCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -584,22 +584,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> Association_RetrieveForArtifactCompleted {
             add {
-                System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler = this.fe;
+                System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler = this.association_RetrieveForArtifactCompleted;
                 System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler3 = ((System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fe, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_RetrieveForArtifactCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler = this.fe;
+                System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler = this.association_RetrieveForArtifactCompleted;
                 System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler3 = ((System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.fe, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_RetrieveForArtifactCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -612,22 +612,22 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         /// </summary>
         public event System.EventHandler<Incident_AddPriorityCompletedEventArgs> Incident_AddPriorityCompleted {
             add {
-                System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler = this.ff;
+                System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler = this.incident_AddPriorityCompleted;
                 System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler3 = ((System.EventHandler<Incident_AddPriorityCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ff, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.incident_AddPriorityCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler = this.ff;
+                System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler = this.incident_AddPriorityCompleted;
                 System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler3 = ((System.EventHandler<Incident_AddPriorityCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ff, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.incident_AddPriorityCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
