@@ -19,16 +19,16 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                 // subscribed, and Combine with a null first argument returns the new handler on
                 // its own.
                 System.EventHandler<Document_OpenFileCompletedEventArgs> handler = this.document_OpenFileCompleted;
-                System.EventHandler<Document_OpenFileCompletedEventArgs> handler2;
+                System.EventHandler<Document_OpenFileCompletedEventArgs> previous;
                 do {
                     // Each pass records which instance it based its work on. That instance is the
                     // expected value passed to CompareExchange below, so it must be refreshed on
                     // every pass.
-                    handler2 = handler;
+                    previous = handler;
                     // Adding a null value returns the existing list, and the exchange then just
                     // stores the same instance again. Adding a handler that is already present
                     // appends a second copy, so that handler appears twice in the list.
-                    System.EventHandler<Document_OpenFileCompletedEventArgs> handler3 = ((System.EventHandler<Document_OpenFileCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
+                    System.EventHandler<Document_OpenFileCompletedEventArgs> updated = ((System.EventHandler<Document_OpenFileCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
                     // The store succeeds only if the field still holds the instance read at the
                     // start of this pass. Example: the list is [A], and two threads add B and C at
                     // the same time, both reading [A]. One exchange stores [A, B]. The other finds
@@ -38,29 +38,29 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
                     // CompareExchange does. The delegate equality operator compares invocation
                     // lists instead, so an equal but distinct list would end the loop even though
                     // the store had failed.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_OpenFileCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_OpenFileCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             // Removal follows the same retry rule as add, starting from the field that add writes.
             // Add and remove must name the same field, or removed handlers would stay in the list.
             remove {
                 System.EventHandler<Document_OpenFileCompletedEventArgs> handler = this.document_OpenFileCompleted;
-                System.EventHandler<Document_OpenFileCompletedEventArgs> handler2;
+                System.EventHandler<Document_OpenFileCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
+                    previous = handler;
                     // Delegate.Remove takes out only the last occurrence of value, so a handler
                     // added twice must be removed twice. Removing a handler that is not in the
                     // list returns the list unchanged, and the exchange then stores the same
                     // instance. Removing the only handler returns null, which puts the event back
                     // into its unsubscribed state.
-                    System.EventHandler<Document_OpenFileCompletedEventArgs> handler3 = ((System.EventHandler<Document_OpenFileCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
+                    System.EventHandler<Document_OpenFileCompletedEventArgs> updated = ((System.EventHandler<Document_OpenFileCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // If a concurrent add or remove lands between the read and this store, the
                     // exchange fails. The removal is then recomputed from the newer list rather
                     // than overwriting it.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_OpenFileCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_OpenFileCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -71,23 +71,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_AddFileCompletedEventArgs> Document_AddFileCompleted {
             add {
                 System.EventHandler<Document_AddFileCompletedEventArgs> handler = this.document_AddFileCompleted;
-                System.EventHandler<Document_AddFileCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddFileCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddFileCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFileCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddFileCompletedEventArgs> updated = ((System.EventHandler<Document_AddFileCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_AddFileCompletedEventArgs> handler = this.document_AddFileCompleted;
-                System.EventHandler<Document_AddFileCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddFileCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddFileCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFileCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddFileCompletedEventArgs> updated = ((System.EventHandler<Document_AddFileCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -98,23 +98,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_AddUrlCompletedEventArgs> Document_AddUrlCompleted {
             add {
                 System.EventHandler<Document_AddUrlCompletedEventArgs> handler = this.document_AddUrlCompleted;
-                System.EventHandler<Document_AddUrlCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddUrlCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddUrlCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddUrlCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddUrlCompletedEventArgs> updated = ((System.EventHandler<Document_AddUrlCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_AddUrlCompletedEventArgs> handler = this.document_AddUrlCompleted;
-                System.EventHandler<Document_AddUrlCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddUrlCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddUrlCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddUrlCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddUrlCompletedEventArgs> updated = ((System.EventHandler<Document_AddUrlCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -125,23 +125,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_AddFileVersionCompletedEventArgs> Document_AddFileVersionCompleted {
             add {
                 System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler = this.document_AddFileVersionCompleted;
-                System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddFileVersionCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFileVersionCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileVersionCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddFileVersionCompletedEventArgs> updated = ((System.EventHandler<Document_AddFileVersionCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileVersionCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler = this.document_AddFileVersionCompleted;
-                System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddFileVersionCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddFileVersionCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFileVersionCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileVersionCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddFileVersionCompletedEventArgs> updated = ((System.EventHandler<Document_AddFileVersionCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFileVersionCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -152,23 +152,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_AddUrlVersionCompletedEventArgs> Document_AddUrlVersionCompleted {
             add {
                 System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler = this.document_AddUrlVersionCompleted;
-                System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddUrlVersionCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddUrlVersionCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlVersionCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddUrlVersionCompletedEventArgs> updated = ((System.EventHandler<Document_AddUrlVersionCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlVersionCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler = this.document_AddUrlVersionCompleted;
-                System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddUrlVersionCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddUrlVersionCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddUrlVersionCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlVersionCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddUrlVersionCompletedEventArgs> updated = ((System.EventHandler<Document_AddUrlVersionCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddUrlVersionCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -179,23 +179,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_DeleteFromArtifactCompleted {
             add {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteFromArtifactCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFromArtifactCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFromArtifactCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteFromArtifactCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFromArtifactCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFromArtifactCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -207,23 +207,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_DeleteCompleted {
             add {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -234,23 +234,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_RetrieveCompletedEventArgs> Document_RetrieveCompleted {
             add {
                 System.EventHandler<Document_RetrieveCompletedEventArgs> handler = this.document_RetrieveCompleted;
-                System.EventHandler<Document_RetrieveCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_RetrieveCompletedEventArgs> handler = this.document_RetrieveCompleted;
-                System.EventHandler<Document_RetrieveCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -261,23 +261,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> Document_RetrieveForFolderCompleted {
             add {
                 System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler = this.document_RetrieveForFolderCompleted;
-                System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveForFolderCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForFolderCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveForFolderCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForFolderCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler = this.document_RetrieveForFolderCompleted;
-                System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveForFolderCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForFolderCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveForFolderCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveForFolderCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForFolderCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -288,23 +288,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> Document_RetrieveForArtifactCompleted {
             add {
                 System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler = this.document_RetrieveForArtifactCompleted;
-                System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForArtifactCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForArtifactCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler = this.document_RetrieveForArtifactCompleted;
-                System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForArtifactCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveForArtifactCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -315,23 +315,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_AddToArtifactIdCompleted {
             add {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_AddToArtifactIdCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddToArtifactIdCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddToArtifactIdCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_AddToArtifactIdCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddToArtifactIdCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddToArtifactIdCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -342,23 +342,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_RetrieveByIdCompletedEventArgs> Document_RetrieveByIdCompleted {
             add {
                 System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler = this.document_RetrieveByIdCompleted;
-                System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveByIdCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveByIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveByIdCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveByIdCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveByIdCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveByIdCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler = this.document_RetrieveByIdCompleted;
-                System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveByIdCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveByIdCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveByIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveByIdCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveByIdCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveByIdCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveByIdCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -369,23 +369,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_RetrieveTypesCompletedEventArgs> Document_RetrieveTypesCompleted {
             add {
                 System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler = this.document_RetrieveTypesCompleted;
-                System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveTypesCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveTypesCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveTypesCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveTypesCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveTypesCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveTypesCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler = this.document_RetrieveTypesCompleted;
-                System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveTypesCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveTypesCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveTypesCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveTypesCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveTypesCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveTypesCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveTypesCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -396,23 +396,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> Document_RetrieveFoldersCompleted {
             add {
                 System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler = this.document_RetrieveFoldersCompleted;
-                System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveFoldersCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFoldersCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveFoldersCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFoldersCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler = this.document_RetrieveFoldersCompleted;
-                System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveFoldersCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFoldersCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveFoldersCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveFoldersCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFoldersCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -423,23 +423,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> Document_RetrieveFolderByIdCompleted {
             add {
                 System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler = this.document_RetrieveFolderByIdCompleted;
-                System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFolderByIdCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFolderByIdCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler = this.document_RetrieveFolderByIdCompleted;
-                System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler2;
+                System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> handler3 = ((System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFolderByIdCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs> updated = ((System.EventHandler<Document_RetrieveFolderByIdCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_RetrieveFolderByIdCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -450,23 +450,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Document_AddFolderCompletedEventArgs> Document_AddFolderCompleted {
             add {
                 System.EventHandler<Document_AddFolderCompletedEventArgs> handler = this.document_AddFolderCompleted;
-                System.EventHandler<Document_AddFolderCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddFolderCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddFolderCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFolderCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFolderCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddFolderCompletedEventArgs> updated = ((System.EventHandler<Document_AddFolderCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFolderCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Document_AddFolderCompletedEventArgs> handler = this.document_AddFolderCompleted;
-                System.EventHandler<Document_AddFolderCompletedEventArgs> handler2;
+                System.EventHandler<Document_AddFolderCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Document_AddFolderCompletedEventArgs> handler3 = ((System.EventHandler<Document_AddFolderCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFolderCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Document_AddFolderCompletedEventArgs> updated = ((System.EventHandler<Document_AddFolderCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_AddFolderCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -477,23 +477,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_DeleteFolderCompleted {
             add {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteFolderCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFolderCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFolderCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_DeleteFolderCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFolderCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_DeleteFolderCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -504,23 +504,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Document_UpdateFolderCompleted {
             add {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_UpdateFolderCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_UpdateFolderCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_UpdateFolderCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.document_UpdateFolderCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_UpdateFolderCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.document_UpdateFolderCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -531,23 +531,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Association_CreateCompletedEventArgs> Association_CreateCompleted {
             add {
                 System.EventHandler<Association_CreateCompletedEventArgs> handler = this.association_CreateCompleted;
-                System.EventHandler<Association_CreateCompletedEventArgs> handler2;
+                System.EventHandler<Association_CreateCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Association_CreateCompletedEventArgs> handler3 = ((System.EventHandler<Association_CreateCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_CreateCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Association_CreateCompletedEventArgs> updated = ((System.EventHandler<Association_CreateCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_CreateCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Association_CreateCompletedEventArgs> handler = this.association_CreateCompleted;
-                System.EventHandler<Association_CreateCompletedEventArgs> handler2;
+                System.EventHandler<Association_CreateCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Association_CreateCompletedEventArgs> handler3 = ((System.EventHandler<Association_CreateCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_CreateCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Association_CreateCompletedEventArgs> updated = ((System.EventHandler<Association_CreateCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_CreateCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -558,23 +558,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Association_UpdateCompleted {
             add {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.association_UpdateCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_UpdateCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_UpdateCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.association_UpdateCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler3 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_UpdateCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_UpdateCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -585,23 +585,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> Association_RetrieveForArtifactCompleted {
             add {
                 System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler = this.association_RetrieveForArtifactCompleted;
-                System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler2;
+                System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler3 = ((System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_RetrieveForArtifactCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> updated = ((System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_RetrieveForArtifactCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler = this.association_RetrieveForArtifactCompleted;
-                System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler2;
+                System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> handler3 = ((System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_RetrieveForArtifactCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs> updated = ((System.EventHandler<Association_RetrieveForArtifactCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.association_RetrieveForArtifactCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -613,23 +613,23 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         public event System.EventHandler<Incident_AddPriorityCompletedEventArgs> Incident_AddPriorityCompleted {
             add {
                 System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler = this.incident_AddPriorityCompleted;
-                System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler2;
+                System.EventHandler<Incident_AddPriorityCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler3 = ((System.EventHandler<Incident_AddPriorityCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.incident_AddPriorityCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Incident_AddPriorityCompletedEventArgs> updated = ((System.EventHandler<Incident_AddPriorityCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.incident_AddPriorityCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
             remove {
                 System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler = this.incident_AddPriorityCompleted;
-                System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler2;
+                System.EventHandler<Incident_AddPriorityCompletedEventArgs> previous;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<Incident_AddPriorityCompletedEventArgs> handler3 = ((System.EventHandler<Incident_AddPriorityCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.incident_AddPriorityCompleted, handler3, handler2);
+                    previous = handler;
+                    System.EventHandler<Incident_AddPriorityCompletedEventArgs> updated = ((System.EventHandler<Incident_AddPriorityCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.incident_AddPriorityCompleted, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)handler != (object)previous);
             }
         }
     }
