@@ -18,12 +18,12 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginUser_Create(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RemoteUser u_RemoteUser = ((RemoteUser)(inValues[0]));
-            string u_password = ((string)(inValues[1]));
-            string u_passwordQuestion = ((string)(inValues[2]));
-            string u_passwordAnswer = ((string)(inValues[3]));
-            System.Nullable<int> u_projectRoleId = ((System.Nullable<int>)(inValues[4]));
-            return this.BeginUser_Create(u_RemoteUser, u_password, u_passwordQuestion, u_passwordAnswer, u_projectRoleId, callback, asyncState);
+            RemoteUser remoteUser = ((RemoteUser)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string passwordQuestion = ((string)(inValues[2]));
+            string passwordAnswer = ((string)(inValues[3]));
+            System.Nullable<int> projectRoleId = ((System.Nullable<int>)(inValues[4]));
+            return this.BeginUser_Create(remoteUser, password, passwordQuestion, passwordAnswer, projectRoleId, callback, asyncState);
         }
         
         private object[] OnEndUser_Create(System.IAsyncResult result) {
@@ -76,8 +76,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginUser_RetrieveById(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int u_userId = ((int)(inValues[0]));
-            return this.BeginUser_RetrieveById(u_userId, callback, asyncState);
+            int userId = ((int)(inValues[0]));
+            return this.BeginUser_RetrieveById(userId, callback, asyncState);
         }
         
         private object[] OnEndUser_RetrieveById(System.IAsyncResult result) {
@@ -126,8 +126,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginUser_RetrieveByUserName(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string u_userName = ((string)(inValues[0]));
-            return this.BeginUser_RetrieveByUserName(u_userName, callback, asyncState);
+            string userName = ((string)(inValues[0]));
+            return this.BeginUser_RetrieveByUserName(userName, callback, asyncState);
         }
         
         private object[] OnEndUser_RetrieveByUserName(System.IAsyncResult result) {
@@ -176,8 +176,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginUser_Delete(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int u_userId = ((int)(inValues[0]));
-            return this.BeginUser_Delete(u_userId, callback, asyncState);
+            int userId = ((int)(inValues[0]));
+            return this.BeginUser_Delete(userId, callback, asyncState);
         }
         
         private object[] OnEndUser_Delete(System.IAsyncResult result) {
@@ -225,11 +225,11 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginAutomationHost_Retrieve(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RemoteFilter[] u_remoteFilters = ((RemoteFilter[])(inValues[0]));
-            RemoteSort u_remoteSort = ((RemoteSort)(inValues[1]));
-            int u_startingRow = ((int)(inValues[2]));
-            int u_numberOfRows = ((int)(inValues[3]));
-            return this.BeginAutomationHost_Retrieve(u_remoteFilters, u_remoteSort, u_startingRow, u_numberOfRows, callback, asyncState);
+            RemoteFilter[] remoteFilters = ((RemoteFilter[])(inValues[0]));
+            RemoteSort remoteSort = ((RemoteSort)(inValues[1]));
+            int startingRow = ((int)(inValues[2]));
+            int numberOfRows = ((int)(inValues[3]));
+            return this.BeginAutomationHost_Retrieve(remoteFilters, remoteSort, startingRow, numberOfRows, callback, asyncState);
         }
         
         private object[] OnEndAutomationHost_Retrieve(System.IAsyncResult result) {
@@ -281,8 +281,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginAutomationHost_RetrieveById(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int u_automationHostId = ((int)(inValues[0]));
-            return this.BeginAutomationHost_RetrieveById(u_automationHostId, callback, asyncState);
+            int automationHostId = ((int)(inValues[0]));
+            return this.BeginAutomationHost_RetrieveById(automationHostId, callback, asyncState);
         }
         
         private object[] OnEndAutomationHost_RetrieveById(System.IAsyncResult result) {
@@ -331,8 +331,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginAutomationHost_RetrieveByToken(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string u_token = ((string)(inValues[0]));
-            return this.BeginAutomationHost_RetrieveByToken(u_token, callback, asyncState);
+            string token = ((string)(inValues[0]));
+            return this.BeginAutomationHost_RetrieveByToken(token, callback, asyncState);
         }
         
         private object[] OnEndAutomationHost_RetrieveByToken(System.IAsyncResult result) {
@@ -381,8 +381,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginAutomationHost_Create(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RemoteAutomationHost u_remoteAutomationHost = ((RemoteAutomationHost)(inValues[0]));
-            return this.BeginAutomationHost_Create(u_remoteAutomationHost, callback, asyncState);
+            RemoteAutomationHost remoteAutomationHost = ((RemoteAutomationHost)(inValues[0]));
+            return this.BeginAutomationHost_Create(remoteAutomationHost, callback, asyncState);
         }
         
         private object[] OnEndAutomationHost_Create(System.IAsyncResult result) {
@@ -431,8 +431,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginAutomationHost_Update(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RemoteAutomationHost u_remoteAutomationHost = ((RemoteAutomationHost)(inValues[0]));
-            return this.BeginAutomationHost_Update(u_remoteAutomationHost, callback, asyncState);
+            RemoteAutomationHost remoteAutomationHost = ((RemoteAutomationHost)(inValues[0]));
+            return this.BeginAutomationHost_Update(remoteAutomationHost, callback, asyncState);
         }
         
         private object[] OnEndAutomationHost_Update(System.IAsyncResult result) {
@@ -480,8 +480,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginAutomationHost_Delete(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int u_automationHostId = ((int)(inValues[0]));
-            return this.BeginAutomationHost_Delete(u_automationHostId, callback, asyncState);
+            int automationHostId = ((int)(inValues[0]));
+            return this.BeginAutomationHost_Delete(automationHostId, callback, asyncState);
         }
         
         private object[] OnEndAutomationHost_Delete(System.IAsyncResult result) {
@@ -529,8 +529,8 @@ namespace Branonor.SpiraTest.AddOns.QualityCenterImporter.SpiraImportExport {
         }
         
         private System.IAsyncResult OnBeginAutomationEngine_RetrieveByToken(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string u_token = ((string)(inValues[0]));
-            return this.BeginAutomationEngine_RetrieveByToken(u_token, callback, asyncState);
+            string token = ((string)(inValues[0]));
+            return this.BeginAutomationEngine_RetrieveByToken(token, callback, asyncState);
         }
         
         private object[] OnEndAutomationEngine_RetrieveByToken(System.IAsyncResult result) {
